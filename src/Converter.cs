@@ -274,7 +274,12 @@ namespace Pelrevik
                     // With no resolver, external DTDs and entities are not fetched.
                     doc.XmlResolver = null;
                 }
-                doc.Load(p_sInput);
+                // The file is opened here and not through the resolver, which answers every
+                // external entity that is not a DTD with an empty stream.
+                using (FileStream FS = new FileStream(p_sInput, FileMode.Open, FileAccess.Read, FileShare.Read))
+                {
+                    doc.Load(FS);
+                }
                 // The writer's Encoding property is used below for the declared charset, so the
                 // declaration always names the output encoding.
                 SW = new StreamWriter(p_sOutput, false, m_OutputEncoding);
@@ -493,15 +498,17 @@ namespace Pelrevik
                 case XmlNodeType.DocumentType:
                     XmlDocumentType doctype = (XmlDocumentType)p_Node;
                     p_SW.Write("<!DOCTYPE " + doctype.Name);
-                    if (doctype.PublicId.Length > 0)
+                    // Absent identifiers and subsets are null, not empty.
+                    if (!String.IsNullOrEmpty(doctype.PublicId))
                     {
                         p_SW.Write(" PUBLIC \"" + doctype.PublicId + "\"");
                     }
-                    if (doctype.SystemId.Length > 0)
+                    if (!String.IsNullOrEmpty(doctype.SystemId))
                     {
-                        p_SW.Write(" \"" + doctype.SystemId + "\"");
+                        // A system id that stands alone needs the SYSTEM keyword.
+                        p_SW.Write((String.IsNullOrEmpty(doctype.PublicId) ? " SYSTEM" : "") + " \"" + doctype.SystemId + "\"");
                     }
-                    if (doctype.InternalSubset.Length > 0)
+                    if (!String.IsNullOrEmpty(doctype.InternalSubset))
                     {
                         p_SW.Write(" [" + doctype.InternalSubset + "]");
                     }

@@ -1088,7 +1088,7 @@ namespace Pelrevik
 				m_Conv.SetOutputEncoding(m_edOutputEncoding.Text);
 				m_Conv.SetData(nFormat, m_chkUseCustomResolver.Checked);
 
-				// One failing file ends the whole batch, and the files after it are not processed.
+				// A failing file shows its error, and the files after it are still processed.
 				for(int nLoop = 0; nLoop < m_lbFiles.Items.Count; nLoop++)
 				{
 					// Selecting and repainting each file shows progress. The loop runs on the UI

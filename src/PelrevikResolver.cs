@@ -35,10 +35,11 @@ namespace Pelrevik
         /// </summary>
         public override object GetEntity(Uri absoluteUri, string role, Type ofObjectToReturn)
         {
-            // Any external URI whose path contains ".dtd" is answered with the same local entity
-            // file, so every doctype gets the entity definitions found beside the exe instead of
-            // being fetched.
-            if (absoluteUri.AbsolutePath.LastIndexOf(".dtd") != -1)
+            // Any external URI whose path contains ".dtd", or that is a DTD's public identifier
+            // such as "-//W3C//DTD XHTML 1.0 Strict//EN" (asked for before the system id), is
+            // answered with the same local entity file, so every doctype gets the entity
+            // definitions found beside the exe instead of being fetched.
+            if (absoluteUri.AbsolutePath.LastIndexOf(".dtd") != -1 || Uri.UnescapeDataString(absoluteUri.AbsolutePath).IndexOf("//DTD ") != -1)
             {
                 // The file must exist in the application base directory; if it is missing the open
                 // throws and the whole XML load fails.

@@ -163,6 +163,17 @@ namespace Pelrevik.Tests
             StringAssert.Contains("x-unknown", (string)m_Dialogs.m_Texts[1]);
         }
 
+        [Test]
+        public void ExecuteWithoutResolverGoesOnAfterAFailingFile()
+        {
+            string sNeedsDtd = WriteText("page.xml", "<!DOCTYPE p SYSTEM \"p.dtd\">\n<p>&eacute;</p>");
+            string sPlain = WriteText("plain.xml", "<p>\u00e9</p>");
+            Get<CheckBox>("m_chkUseCustomResolver").Checked = false;
+            Execute("utf-8", "us-ascii", sNeedsDtd, sPlain);
+            Assert.AreEqual(1, m_Dialogs.m_Texts.Count);
+            StringAssert.Contains("eacute", (string)m_Dialogs.m_Texts[0]);
+            StringAssert.EndsWith("<p>&#x00e9;</p>", File.ReadAllText(Path.Combine(m_sFolder, "plain.out.xml")));
+        }
 
         [Test]
         public void ListEncodingsWritesOneRowPerCodePage()
