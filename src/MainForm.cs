@@ -1163,9 +1163,17 @@ namespace Pelrevik
 			string sFilename = AppDomain.CurrentDomain.BaseDirectory + "Pelrevik.htm";
 			try
 			{
-				// Opens the help page stored next to the executable with its associated program.
-				// If the file is missing, the catch shows the full path.
-				Process.Start(sFilename);
+				// Opens the help page stored next to the executable with its associated program,
+				// on Unix through the desktop's opener xdg-open. If that cannot be started, the
+				// catch shows the full path.
+				if(Environment.OSVersion.Platform == PlatformID.Unix)
+				{
+					Process.Start("xdg-open", "\"" + sFilename + "\"");
+				}
+				else
+				{
+					Process.Start(sFilename);
+				}
 			}
 			catch(Exception ex)
 			{

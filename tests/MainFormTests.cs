@@ -249,5 +249,31 @@ namespace Pelrevik.Tests
             typeof(Form).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(m_Form, new object[] { Keys.Escape });
             Assert.IsTrue(m_Form.IsDisposed);
         }
+
+        [Test]
+        public void HelpHandsThePageToXdgOpen()
+        {
+            string sArgument = Path.Combine(m_sFolder, "argument.txt");
+            string sScript = WriteText("xdg-open", "#!/bin/sh\nprintf '%s' \"$1\" > \"" + sArgument + ".part\"\nmv \"" + sArgument + ".part\" \"" + sArgument + "\"\n");
+            System.Diagnostics.Process.Start("chmod", "+x \"" + sScript + "\"").WaitForExit();
+            string sPath = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", m_sFolder + ":" + sPath);
+            try
+            {
+                Call("m_btHelp_Click");
+                for (int i = 0; i < 100 && !File.Exists(sArgument); i++)
+                {
+                    System.Threading.Thread.Sleep(50);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", sPath);
+            }
+            string sPage = AppDomain.CurrentDomain.BaseDirectory + "Pelrevik.htm";
+            Assert.AreEqual(sPage, File.ReadAllText(sArgument));
+            Assert.IsTrue(File.Exists(sPage));
+            Assert.AreEqual(0, m_Dialogs.m_Texts.Count);
+        }
     }
 }
