@@ -26,7 +26,7 @@ namespace Pelrevik.Tests
         public void TextFileIsConvertedInEachEscapeMode()
         {
             string sText = "abc \u00e9 \u65e5 \u0101";
-            string sInput = Write("text.txt", new UTF8Encoding(false).GetBytes(sText));
+            string sInput = WriteText("text.txt", sText);
             Encoding latin1 = Encoding.GetEncoding("iso-8859-1");
             // Without escapes the writer's own replacement stands for what latin-1 lacks.
             string[] asExpected = { sText, "abc \u00e9 \\u65e5 \\u0101", "abc \u00e9 &#26085; &#257;", "abc \u00e9 &#x65e5; &#x0101;" };

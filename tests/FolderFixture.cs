@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text;
 using NUnit.Framework;
 
 namespace Pelrevik.Tests
@@ -33,6 +34,11 @@ namespace Pelrevik.Tests
             string sPath = Path.Combine(m_sFolder, p_sName);
             File.WriteAllBytes(sPath, p_aData);
             return sPath;
+        }
+
+        protected string WriteText(string p_sName, string p_sText)
+        {
+            return Write(p_sName, new UTF8Encoding(false).GetBytes(p_sText));
         }
     }
 }

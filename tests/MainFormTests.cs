@@ -49,11 +49,6 @@ namespace Pelrevik.Tests
             get { return Get<ListBox>("m_lbFiles"); }
         }
 
-        private string WriteText(string p_sName, string p_sText)
-        {
-            return Write(p_sName, new UTF8Encoding(false).GetBytes(p_sText));
-        }
-
         [Test]
         public void StartShowsTheDefaults()
         {

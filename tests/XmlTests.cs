@@ -24,7 +24,7 @@ namespace Pelrevik.Tests
         /// </summary>
         private string Convert(string p_sName, string p_sText, string p_sEncoding, int p_nMode, bool p_bResolver)
         {
-            string sInput = Write(p_sName, new UTF8Encoding(false).GetBytes(p_sText));
+            string sInput = WriteText(p_sName, p_sText);
             Converter conv = new Converter();
             ResourceManager rm = new ResourceManager("Pelrevik.Pelrevik", typeof(Converter).Assembly);
             conv.SetResource(ref rm);
