@@ -13,13 +13,7 @@ namespace Pelrevik.Tests
     {
         private byte[] Convert(string p_sInput, string p_sInputEncoding, string p_sOutputEncoding, int p_nMode)
         {
-            Converter conv = new Converter();
-            Assert.IsTrue(conv.SetInputEncoding(p_sInputEncoding));
-            Assert.IsTrue(conv.SetOutputEncoding(p_sOutputEncoding));
-            conv.SetData(p_nMode, true);
-            string sOutput = p_sInput + ".out";
-            Assert.IsTrue(conv.ProcessFile(p_sInput, sOutput));
-            return File.ReadAllBytes(sOutput);
+            return File.ReadAllBytes(ConvertFile(p_sInput, p_sInputEncoding, p_sOutputEncoding, p_nMode, true));
         }
 
         [Test]

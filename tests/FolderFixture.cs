@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Resources;
 using System.Text;
 using NUnit.Framework;
 
@@ -39,6 +40,23 @@ namespace Pelrevik.Tests
         protected string WriteText(string p_sName, string p_sText)
         {
             return Write(p_sName, new UTF8Encoding(false).GetBytes(p_sText));
+        }
+
+        /// <summary>
+        /// Converts p_sInput into p_sInput + ".out" through Converter as MainForm sets it up,
+        /// and returns the output's path.
+        /// </summary>
+        protected string ConvertFile(string p_sInput, string p_sInputEncoding, string p_sOutputEncoding, int p_nMode, bool p_bResolver)
+        {
+            Converter conv = new Converter();
+            ResourceManager rm = new ResourceManager("Pelrevik.Pelrevik", typeof(Converter).Assembly);
+            conv.SetResource(ref rm);
+            Assert.IsTrue(conv.SetInputEncoding(p_sInputEncoding));
+            Assert.IsTrue(conv.SetOutputEncoding(p_sOutputEncoding));
+            conv.SetData(p_nMode, p_bResolver);
+            string sOutput = p_sInput + ".out";
+            Assert.IsTrue(conv.ProcessFile(p_sInput, sOutput));
+            return sOutput;
         }
     }
 }

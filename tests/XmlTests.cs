@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Resources;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
@@ -19,24 +18,11 @@ namespace Pelrevik.Tests
             + "<meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\" /><title>t</title></head>"
             + "<body><p>caf&eacute;&nbsp;&mdash;&copy; \u65e5 &amp; &lt;</p></body></html>";
         /// <summary>
-        /// Writes p_sText as UTF-8, converts it and returns the output decoded, or null when
-        /// ProcessFile fails.
+        /// Writes p_sText as UTF-8, converts it and returns the output decoded.
         /// </summary>
         private string Convert(string p_sName, string p_sText, string p_sEncoding, int p_nMode, bool p_bResolver)
         {
-            string sInput = WriteText(p_sName, p_sText);
-            Converter conv = new Converter();
-            ResourceManager rm = new ResourceManager("Pelrevik.Pelrevik", typeof(Converter).Assembly);
-            conv.SetResource(ref rm);
-            conv.SetInputEncoding("utf-8");
-            conv.SetOutputEncoding(p_sEncoding);
-            conv.SetData(p_nMode, p_bResolver);
-            string sOutput = sInput + ".out";
-            if (!conv.ProcessFile(sInput, sOutput))
-            {
-                return null;
-            }
-            return File.ReadAllText(sOutput, Encoding.GetEncoding(p_sEncoding));
+            return File.ReadAllText(ConvertFile(WriteText(p_sName, p_sText), "utf-8", p_sEncoding, p_nMode, p_bResolver), Encoding.GetEncoding(p_sEncoding));
         }
 
         /// <summary>
