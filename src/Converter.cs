@@ -372,9 +372,10 @@ namespace Pelrevik
         /// <param name="p_bEnd"></param>
         private void OutputNode(XmlNode p_Node, ref StreamWriter p_SW, bool p_bEnd)
         {
-            // While inside an entity reference its expanded children are skipped; only the closing
-            // call for the reference clears the flag.
-            if (m_bInEntityReference && p_Node.NodeType != XmlNodeType.EntityReference)
+            // While inside an entity reference its expanded children are skipped, nested references
+            // too (their parents are read-only); only the closing call for the outer reference
+            // clears the flag.
+            if (m_bInEntityReference && (p_Node.NodeType != XmlNodeType.EntityReference || p_Node.ParentNode.IsReadOnly))
             {
                 return;
             }
@@ -581,23 +582,27 @@ namespace Pelrevik
                         }
                         else
                         {
-                            // The character is either a highpoint character or
-                            // part of a surrrogate pair. If is high code point, m_nCount will be 1
-                            // Surrogate pair will return a m_nCount of 2
+                            // The character is encoded alone, a surrogate pair one half at a
+                            // time. An encoding that cannot hold it gives one replacement byte
+                            // below 128, such as "?".
                             m_nCount = m_OutputEncoding.GetBytes(p_sText, i, 1, m_aOut, 0);
-                            // Check if only first byte is filled, then we don't have a surrogate pair
                             if (m_aOut[0] < 128 && m_nCount == 1)
                             {
-                                // Highpoint char but not part of surrogate pair
-                                // get value and escape to NCR and ,NCRDECIMAL)
+                                // A surrogate pair takes one reference to its whole character.
+                                int nChar = p_sText[i];
+                                if (Char.IsSurrogatePair(p_sText, i))
+                                {
+                                    nChar = Char.ConvertToUtf32(p_sText, i);
+                                    i++;
+                                }
                                 if (m_nEscapeMode == NCRDECIMAL)
                                 {
                                     // Decimal escape: U+00E9 becomes "&#233;".
-                                    sb.AppendFormat("&#" + (int)p_sText[i] + ";");
+                                    sb.AppendFormat("&#" + nChar + ";");
                                 }
                                 else
                                 {
-                                    sb.AppendFormat("&#x" + String.Format("{0:x4}", (int)p_sText[i]) + ";");
+                                    sb.AppendFormat("&#x" + String.Format("{0:x4}", nChar) + ";");
                                 }
                             }
                             else
@@ -650,26 +655,31 @@ namespace Pelrevik
                         }
                         else
                         {
-                            // The character is either a highpoint character or
-                            // part of a surrrogate pair. If is high code point, m_nCount will be 1
-                            // Surrogate pair will return a m_nCount of 2
+                            // The character is encoded alone, a surrogate pair one half at a
+                            // time. An encoding that cannot hold it gives one replacement byte
+                            // below 128, such as "?".
                             m_nCount = m_OutputEncoding.GetBytes(sText, i, 1, m_aOut, 0);
-                            // Check if only first byte is filled, then we don't have a surrogate pair
                             if (m_aOut[0] < 128 && m_nCount == 1)
                             {
-                                // Highpoint char but not part of surrogate pair
-                                // get value and escape to NCR and ,NCRDECIMAL)
+                                // A reference names the whole character of a surrogate pair; a
+                                // Java escape names one UTF-16 code unit, so a pair takes two.
+                                int nChar = sText[i];
+                                if (m_nEscapeMode != JAVASTYLE && Char.IsSurrogatePair(sText, i))
+                                {
+                                    nChar = Char.ConvertToUtf32(sText, i);
+                                    i++;
+                                }
                                 if (m_nEscapeMode == JAVASTYLE)
                                 {
-                                    SW.Write("\\u" + String.Format("{0:x4}", (int)sText[i]));
+                                    SW.Write("\\u" + String.Format("{0:x4}", nChar));
                                 }
                                 else if (m_nEscapeMode == NCRDECIMAL)
                                 {
-                                    SW.Write("&#" + (int)sText[i] + ";");
+                                    SW.Write("&#" + nChar + ";");
                                 }
                                 else
                                 {
-                                    SW.Write("&#x" + String.Format("{0:x4}", (int)sText[i]) + ";");
+                                    SW.Write("&#x" + String.Format("{0:x4}", nChar) + ";");
                                 }
                             }
                             else

@@ -1186,6 +1186,7 @@ namespace Pelrevik
 			StreamWriter sw = null;
 			int nItem = 0;
 			Encoding ec = null;
+			SaveFileDialog sfd = null;
 
 			try
 			{
@@ -1194,7 +1195,7 @@ namespace Pelrevik
 					return;
 				}
 
-				SaveFileDialog sfd = new SaveFileDialog();
+				sfd = new SaveFileDialog();
 				sfd.FileName = m_RM.GetString("ListEncFilename");
 				sfd.Title = m_RM.GetString("ListEncTitle");
 				if(sfd.ShowDialog() != DialogResult.OK)
@@ -1234,6 +1235,10 @@ namespace Pelrevik
 				if(sw != null)
 				{
 					sw.Close();
+				}
+				if(sfd != null)
+				{
+					sfd.Dispose();
 				}
 				Cursor = Cursors.Default;
 			}

@@ -19,11 +19,11 @@ namespace Pelrevik.Tests
         [Test]
         public void TextFileIsConvertedInEachEscapeMode()
         {
-            string sText = "abc \u00e9 \u65e5 \u0101";
+            string sText = "abc \u00e9 \u65e5 \u0101 \U0001F600";
             string sInput = WriteText("text.txt", sText);
             Encoding latin1 = Encoding.GetEncoding("iso-8859-1");
             // Without escapes the writer's own replacement stands for what latin-1 lacks.
-            string[] asExpected = { sText, "abc \u00e9 \\u65e5 \\u0101", "abc \u00e9 &#26085; &#257;", "abc \u00e9 &#x65e5; &#x0101;" };
+            string[] asExpected = { sText, "abc \u00e9 \\u65e5 \\u0101 \\ud83d\\ude00", "abc \u00e9 &#26085; &#257; &#128512;", "abc \u00e9 &#x65e5; &#x0101; &#x1f600;" };
             int[] anModes = { Converter.NOESCAPE, Converter.JAVASTYLE, Converter.NCRDECIMAL, Converter.NCRHEXADECIMAL };
             for (int i = 0; i < anModes.Length; i++)
             {

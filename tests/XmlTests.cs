@@ -16,7 +16,7 @@ namespace Pelrevik.Tests
         private const string DOCTYPE = "<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Strict//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-strict.dtd\">";
         private const string PAGE = DOCTYPE + "\n<!-- note -->\n<html xmlns=\"http://www.w3.org/1999/xhtml\"><head>"
             + "<meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\" /><title>t</title></head>"
-            + "<body><p>caf&eacute;&nbsp;&mdash;&copy; \u65e5 &amp; &lt;</p></body></html>";
+            + "<body><p>caf&eacute;&nbsp;&mdash;&copy; \u65e5\U0001F600 &amp; &lt;</p></body></html>";
         /// <summary>
         /// Writes p_sText as UTF-8, converts it and returns the output decoded.
         /// </summary>
@@ -39,11 +39,11 @@ namespace Pelrevik.Tests
             string sOut = Convert("page.xhtml", "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n" + PAGE, "windows-1252", Converter.NCRHEXADECIMAL, true);
             StringAssert.StartsWith(Declaration("windows-1252").TrimEnd() + "\n" + DOCTYPE + "\n<!-- note -->\n", sOut);
             StringAssert.Contains("content=\"text/html; charset=" + Encoding.GetEncoding("windows-1252").WebName + "\"", sOut);
-            StringAssert.Contains("<p>caf\u00e9\u00a0\u2014\u00a9 &#x65e5; &amp; &lt;</p>", sOut);
+            StringAssert.Contains("<p>caf\u00e9\u00a0\u2014\u00a9 &#x65e5;&#x1f600; &amp; &lt;</p>", sOut);
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
             doc.LoadXml(sOut);
-            Assert.AreEqual("caf\u00e9\u00a0\u2014\u00a9 \u65e5 & <", doc.GetElementsByTagName("p")[0].InnerText);
+            Assert.AreEqual("caf\u00e9\u00a0\u2014\u00a9 \u65e5\U0001F600 & <", doc.GetElementsByTagName("p")[0].InnerText);
         }
 
         [Test]
@@ -68,8 +68,8 @@ namespace Pelrevik.Tests
         [Test]
         public void InternalSubsetAndExternalEntityAreWrittenBack()
         {
-            string sOut = Convert("chap.xml", "<!DOCTYPE book [<!ENTITY chap SYSTEM \"chap.xml\">]>\n<book>&chap;<end/></book>", "utf-8", Converter.NCRHEXADECIMAL, true);
-            Assert.AreEqual(Declaration("utf-8") + "<!DOCTYPE book [<!ENTITY chap SYSTEM \"chap.xml\">]>\n<book>&chap;<end /></book>", sOut.TrimStart('\ufeff'));
+            string sOut = Convert("chap.xml", "<!DOCTYPE book [<!ENTITY chap SYSTEM \"chap.xml\"><!ENTITY in \"i\"><!ENTITY out \"a&in;b\">]>\n<book>&chap;&out;<end/></book>", "utf-8", Converter.NCRHEXADECIMAL, true);
+            Assert.AreEqual(Declaration("utf-8") + "<!DOCTYPE book [<!ENTITY chap SYSTEM \"chap.xml\"><!ENTITY in \"i\"><!ENTITY out \"a&in;b\">]>\n<book>&chap;&out;<end /></book>", sOut.TrimStart('\ufeff'));
         }
     }
 }
