@@ -1057,32 +1057,31 @@ namespace Pelrevik
 				Cursor = Cursors.WaitCursor;
 
 				string sOutput;
-				// Format codes passed to the converter are 1 for Java, 2 for decimal references
-				// and 3 for hexadecimal references. 0 means no escapes, and it is also used when
-				// no option button is checked.
+				// The escape mode passed to the converter. NOESCAPE is also used when no option
+				// button is checked.
 				int nFormat;
 				if(m_chkUseEscapes.Checked)
 				{
 					if(m_rdDecimalNCR.Checked)
 					{
-						nFormat = 2;
+						nFormat = Converter.NCRDECIMAL;
 					}
 					else if(m_rdHexadecimalNCR.Checked)
 					{
-						nFormat = 3;
+						nFormat = Converter.NCRHEXADECIMAL;
 					}
 					else if(m_rdJava.Checked)
 					{
-						nFormat = 1;
+						nFormat = Converter.JAVASTYLE;
 					}
 					else
 					{
-						nFormat = 0;
+						nFormat = Converter.NOESCAPE;
 					}
 				}
 				else
 				{
-					nFormat = 0;
+					nFormat = Converter.NOESCAPE;
 				}
 				m_Conv.SetInputEncoding(m_edInputEncoding.Text);
 				m_Conv.SetOutputEncoding(m_edOutputEncoding.Text);
