@@ -156,8 +156,7 @@ namespace Pelrevik
             bool bIsXHTML;
             // Files not recognised as XML, including ones whose check failed, go through the plain
             // text path.
-            bool bOK = IsXML(p_sInput, out bIsXHTML);
-            if (bOK)
+            if (IsXML(p_sInput, out bIsXHTML))
             {
                 return ConvertXMLFile(p_sInput, p_sOutput, bIsXHTML);
             }

@@ -1141,14 +1141,11 @@ namespace Pelrevik
 
 		private void MainForm_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
 		{
-			object o = e.Data.GetData(DataFormats.FileDrop);
-			System.Array a = o as System.Array;
-			string s;
+			System.Array a = e.Data.GetData(DataFormats.FileDrop) as System.Array;
 			int nIndex = -1;
 			foreach(object i in a)
 			{
-				s = i as string;
-				nIndex = AddFile(s);
+				nIndex = AddFile(i as string);
 			}
 			if(nIndex >= 0)
 			{
