@@ -8,7 +8,7 @@ using NUnit.Framework;
 namespace Pelrevik.Tests
 {
     /// <summary>
-    /// The jobs of the window, through the real MainForm: its private handlers and fields are
+    /// What the window does, through the real MainForm: its private handlers and fields are
     /// reached by reflection, its dialogs answered by the fixture's Dialogs.
     /// </summary>
     [TestFixture]
